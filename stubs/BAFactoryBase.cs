@@ -1,0 +1,28 @@
+// Stand-in for BAFactoryBase of the maker's infrastructure library, which no registry serves:
+// it resolves a registered interface to its class by reflection.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+
+namespace Encore.BusinessAreas.Infrastructure.Contracts
+{
+    public abstract class BAFactoryBase
+    {
+        public class TypeDefinition
+        {
+            public string AssemblyName { get; set; }
+            public string ClassName { get; set; }
+            public Type Interface { get; set; }
+        }
+
+        protected abstract IEnumerable<TypeDefinition> RegisterSupportedTypes();
+
+        public T GetObject<T>()
+        {
+            TypeDefinition definition = RegisterSupportedTypes().First(type => type.Interface == typeof(T));
+            Type implementation = Assembly.Load(definition.AssemblyName).GetType(definition.ClassName, true);
+            return (T)Activator.CreateInstance(implementation);
+        }
+    }
+}
