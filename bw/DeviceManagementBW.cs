@@ -1,0 +1,53 @@
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text.Json;
+using System.Text.Json.Serialization;
+using Encore.DeviceManagement.Contract;
+
+namespace Encore.DeviceManagement.BW
+{
+    /// <summary>
+    /// Reads its data from DeviceManagement.json beside this assembly, anew on every call.
+    /// </summary>
+    public class DeviceManagementBW : IDeviceManagement
+    {
+        private class DeviceData
+        {
+            public List<DeviceInformation> Devices { get; set; }
+            public Dictionary<string, string> Translations { get; set; }
+            public List<PatientDevice> Patients { get; set; }
+        }
+
+        /// <summary>
+        /// The feature information of the device recorded for one patient of one company.
+        /// </summary>
+        private class PatientDevice : DeviceFeatureInfo
+        {
+            public int CompanyId { get; set; }
+            public int PatientId { get; set; }
+        }
+
+        public List<DeviceInformation> GetAllDevices()
+        {
+            return Load().Devices;
+        }
+
+        public Dictionary<string, string> GetDeviceTranslations()
+        {
+            return Load().Translations;
+        }
+
+        public DeviceFeatureInfo GetDeviceFeatureInformation(int companyId, int patientId)
+        {
+            return Load().Patients.FirstOrDefault(patient => patient.CompanyId == companyId && patient.PatientId == patientId);
+        }
+
+        private DeviceData Load()
+        {
+            string path = Path.Combine(Path.GetDirectoryName(GetType().Assembly.Location), "DeviceManagement.json");
+            JsonSerializerOptions options = new JsonSerializerOptions { Converters = { new JsonStringEnumConverter() } };
+            return JsonSerializer.Deserialize<DeviceData>(File.ReadAllText(path), options);
+        }
+    }
+}
