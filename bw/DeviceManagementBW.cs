@@ -7,9 +7,6 @@ using Encore.DeviceManagement.Contract;
 
 namespace Encore.DeviceManagement.BW
 {
-    /// <summary>
-    /// Reads its data from DeviceManagement.json beside this assembly, anew on every call.
-    /// </summary>
     public class DeviceManagementBW : IDeviceManagement
     {
         private class DeviceData
