@@ -9,6 +9,8 @@ namespace Encore.DeviceManagement.BW
 {
     public class DeviceManagementBW : IDeviceManagement
     {
+        private static readonly JsonSerializerOptions Options = new JsonSerializerOptions { Converters = { new JsonStringEnumConverter() } };
+
         private class DeviceData
         {
             public List<DeviceInformation> Devices { get; set; }
@@ -43,8 +45,7 @@ namespace Encore.DeviceManagement.BW
         private DeviceData Load()
         {
             string path = Path.Combine(Path.GetDirectoryName(GetType().Assembly.Location), "DeviceManagement.json");
-            JsonSerializerOptions options = new JsonSerializerOptions { Converters = { new JsonStringEnumConverter() } };
-            return JsonSerializer.Deserialize<DeviceData>(File.ReadAllText(path), options);
+            return JsonSerializer.Deserialize<DeviceData>(File.ReadAllText(path), Options);
         }
     }
 }
