@@ -19,11 +19,11 @@ namespace Encore.DeviceManagement.Contract
 
     internal class DeviceManagementBAFactory : BAFactoryBase
     {
-        protected override IEnumerable<BAFactoryBase.TypeDefinition> RegisterSupportedTypes()
+        protected override IEnumerable<TypeDefinition> RegisterSupportedTypes()
         {
             // The assembly and class names are resolved at run time, so renaming either breaks
             // resolution without a compile error.
-            yield return new BAFactoryBase.TypeDefinition()
+            yield return new TypeDefinition()
             {
                 AssemblyName = "Encore.DeviceManagement",
                 ClassName = "Encore.DeviceManagement.BW.DeviceManagementBW",
